@@ -1,0 +1,12 @@
+namespace GroupwareTypeLibrary
+{
+    public enum FolderUpdateFrequencyConstants
+    {
+        egwFolderUpdateManually,
+        egwFolderUpdateFifteenMinutes,
+        egwFolderUpdateHourly,
+        egwFolderUpdateDaily,
+        egwFolderUpdateWeekly,
+        egwFolderUpdateMonthly
+    }
+}

@@ -1,0 +1,9 @@
+namespace GroupwareTypeLibrary
+{
+	public enum SeekConstants
+	{
+		egwSeekSet,
+		egwSeekCur,
+		egwSeekEnd
+	}
+}

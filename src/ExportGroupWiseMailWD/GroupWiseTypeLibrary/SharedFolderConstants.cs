@@ -1,0 +1,9 @@
+namespace GroupwareTypeLibrary
+{
+	public enum SharedFolderConstants
+	{
+		egwNotShared,
+		egwSharedOutgoing,
+		egwSharedIncoming
+	}
+}

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using GroupwareTypeLibrary;
-using Redemption;
-using ExportGroupWise;
 
 namespace GroupwareTypeLibrary {
 	[ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("1DC74AA6-2585-11D6-9B20-0008C773BAE4"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

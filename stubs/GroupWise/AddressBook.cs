@@ -67,6 +67,14 @@ namespace GroupWise.StandIn
         }
 
         /// <summary>
+        /// The members of a group.
+        /// </summary>
+        public List<AddressBookEntry> Members
+        {
+            get { return m_objEntry.Elements("Entry").Select(objMember => new AddressBookEntry(objMember)).ToList(); }
+        }
+
+        /// <summary>
         /// The entry's Field elements.
         /// </summary>
         public Fields Fields

@@ -340,7 +340,7 @@ namespace NovellGroupWiseMigration.Controls
             }
             finally
             {
-                if (Classes.Common.MessageClass.AdminAccount != null)
+                if (Classes.Common.MessageClass.AdminAccount != null && System.Runtime.InteropServices.Marshal.IsComObject(Classes.Common.MessageClass.AdminAccount))
                 {
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(Classes.Common.MessageClass.AdminAccount);
                 }

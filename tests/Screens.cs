@@ -80,9 +80,10 @@ namespace ExportGroupWise.Tests
         }
 
         /// <summary>
-        /// Runs the action, answering each message box it shows with OK; returns their texts.
+        /// Runs the action, answering each message box it shows with OK, and waits up to two minutes
+        /// for p_iAwaited of them; returns their texts.
         /// </summary>
-        public static string[] Alerts(Action p_objAction)
+        public static string[] Alerts(Action p_objAction, int p_iAwaited = 0)
         {
             List<string> objTexts = new List<string>();
             Timer objTimer = new Timer();
@@ -92,7 +93,7 @@ namespace ExportGroupWise.Tests
                 foreach (Form objBox in Application.OpenForms.Cast<Form>().Where(objOpen => objOpen.GetType().Name == "MessageBoxForm").ToArray())
                 {
                     objTexts.Add((string)objBox.GetType().GetField("msgbox_text", NonPublic).GetValue(objBox));
-                    objBox.Close();
+                    objBox.BeginInvoke(new Action(objBox.Close));
                 }
             };
             objTimer.Start();
@@ -100,6 +101,12 @@ namespace ExportGroupWise.Tests
             {
                 p_objAction();
                 Application.DoEvents();
+                DateTime dtUntil = DateTime.Now.AddMinutes(2);
+                while (objTexts.Count < p_iAwaited && DateTime.Now < dtUntil)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
             }
             finally
             {

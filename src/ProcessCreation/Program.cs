@@ -63,6 +63,10 @@ namespace ProcessCreation
         {
             string strResultPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Results");
             Directory.CreateDirectory(strResultPath);
+
+            // A new file, so that the status screen's watcher sees it created.
+            string strResultFile = Path.Combine(strResultPath, p_strMailbox + ".xml");
+            File.Delete(strResultFile);
             new XElement("MIGRATION",
                 new XElement("RESULT", p_strResult),
                 new XElement("MAIL", p_objExport.MailCount),
@@ -70,7 +74,7 @@ namespace ProcessCreation
                 new XElement("JOURNAL", p_objExport.JournalCount),
                 new XElement("TASK", p_objExport.TaskCount),
                 new XElement("GROUPCONTACT", p_objExport.GroupContactCount),
-                new XElement("CALENDAR", p_objExport.CalendarCount)).Save(Path.Combine(strResultPath, p_strMailbox + ".xml"));
+                new XElement("CALENDAR", p_objExport.CalendarCount)).Save(strResultFile);
         }
     }
 }

@@ -308,7 +308,7 @@ namespace NovellGroupWiseMigration.Controls
                 ResourceLock = new Semaphore(0, 5);
                
                 ObjRestEvent = new ManualResetEvent(false);
-                resultPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Results\\";
+                resultPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Results");
                 Directory.CreateDirectory(resultPath);
                
                 
@@ -670,12 +670,12 @@ namespace NovellGroupWiseMigration.Controls
 
                 Process[] listOfPorcessses = Process.GetProcessesByName("ProcessCreation");
 
-                m_siNumBusy--;
-                if (m_siNumBusy <= 0 && listOfPorcessses.Length == 0)
+                if (Interlocked.Decrement(ref m_siNumBusy) <= 0 && listOfPorcessses.Length == 0)
                 {
                     try
                     {
                         System.Windows.Forms.Application.DoEvents();
+                        this.Invoke(new DisplayCompletedTab(DisplayFinalReportTab));
                         Util.ShowAlert("PrinoVex", "PrinoVex Export GroupWise", "Novell GroupWise Mailbox(s) migration completed.", Choice.OK, IconType.INFORMATION);
                         ObjectHolder.obj_MainForm.Enabled = true;
 
@@ -794,8 +794,8 @@ namespace NovellGroupWiseMigration.Controls
 
                     startInfo.UseShellExecute = false;
                     startInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                    startInfo.FileName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\ProcessCreation.exe";
-                    strProcessCreationPath = Application.StartupPath + "\\Path_" + Guid.NewGuid();
+                    startInfo.FileName = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "ProcessCreation.exe");
+                    strProcessCreationPath = Path.Combine(Application.StartupPath, "Path_" + Guid.NewGuid());
                     StreamWriter SWriter = new StreamWriter(strProcessCreationPath);
                     strPSTPath = strProcessCreationPath;
                     userName = ObjectHolder.obj_strNovellDefaultUsrId.ToString();
@@ -847,7 +847,7 @@ namespace NovellGroupWiseMigration.Controls
 
                     
                     Process proc = Process.Start(startInfo);
-                    m_siNumBusy++;
+                    Interlocked.Increment(ref m_siNumBusy);
 
                     proc.WaitForExit();
 
@@ -984,6 +984,7 @@ namespace NovellGroupWiseMigration.Controls
 
                             grdvwCurrent.Rows.Remove(row);
                             System.Windows.Forms.Application.DoEvents();
+                            break;
                         }
                         catch (Exception exhhv)
                         {

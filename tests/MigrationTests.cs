@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NovellGroupWiseMigration;
+using Xunit;
+
+namespace ExportGroupWise.Tests
+{
+    /// <summary>
+    /// The migration on the status screen, from the mapping screen's Next, with ProcessCreation.exe on the stand-ins.
+    /// </summary>
+    public class MigrationTests : IDisposable
+    {
+        private string m_strOutput = Path.Combine(Path.GetTempPath(), "MigrationTests-" + Guid.NewGuid());
+        private FrmMain m_objForm = null;
+
+        public void Dispose()
+        {
+            m_objForm.Close();
+            m_objForm.Dispose();
+            if (Directory.Exists(m_strOutput))
+            {
+                Directory.Delete(m_strOutput, true);
+            }
+        }
+
+        /// <summary>
+        /// Logs in, selects the A users in the rows given, and reaches the mapping screen.
+        /// </summary>
+        private void ReachMapping(params int[] p_arrRows)
+        {
+            string[] arrAlerts;
+            m_objForm = Screens.LogIn(m_strOutput, "127.0.0.1", "1677", "gwadmin", "novell", out arrAlerts);
+            DataGridView objGrid = Screens.Find<DataGridView>(m_objForm, "dgviewForNovellUserId");
+            foreach (int iRow in p_arrRows)
+            {
+                Screens.ClickCell(objGrid, 1, iRow);
+            }
+            Screens.Click(m_objForm, "btnNext");
+        }
+
+        /// <summary>
+        /// Next on the mapping screen; returns the alerts once the status screen has enabled the tool bar again.
+        /// </summary>
+        private string[] Migrate()
+        {
+            string[] arrAlerts = Screens.Alerts(() => Screens.Click(m_objForm, "btnNext"), 1);
+            DateTime dtUntil = DateTime.Now.AddSeconds(30);
+            while (!Screens.Find<ToolStrip>(m_objForm, "mainToolBar").Enabled && DateTime.Now < dtUntil)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            return arrAlerts;
+        }
+
+        private string[][] Completed()
+        {
+            DataGridView objGrid = Screens.Find<DataGridView>(m_objForm, "grdvwComplete");
+            return objGrid.Rows.Cast<DataGridViewRow>().Select(objRow => objRow.Cells.Cast<DataGridViewCell>().Select(objCell => Convert.ToString(objCell.Value)).ToArray()).OrderBy(arrRow => arrRow[0]).ToArray();
+        }
+
+        [Fact]
+        public void MigratingTwoMailboxesCompletesEachWithItsCounts()
+        {
+            ReachMapping(0, 1);
+
+            Assert.Equal(new[] { "Novell GroupWise Mailbox(s) migration completed." }, Migrate());
+
+            // Mailbox, Mail, Calendar, Contacts, Groups, Journal, Tasks, as the stand-in's data has them.
+            Assert.Equal(new[] { new[] { "aadams", "7", "4", "3", "1", "1", "2" }, new[] { "aallen", "0", "0", "0", "0", "0", "0" } }, Completed());
+            Assert.Equal(0, Screens.Find<DataGridView>(m_objForm, "grdvwPending").Rows.Count);
+            Assert.Equal(0, Screens.Find<DataGridView>(m_objForm, "grdvwCurrent").Rows.Count);
+            Assert.Equal(2, Screens.Find<TabControl>(m_objForm, "tbCntrlStatusReport").SelectedIndex);
+            Assert.Equal(" ( 2/2 )", Screens.Find<Label>(m_objForm, "lblFileCount").Text);
+            Assert.Equal(100, Screens.Find<ProgressBar>(m_objForm, "prgBarFinalStatus").Value);
+            Assert.True(Screens.Find<MenuStrip>(m_objForm, "mainMenu").Enabled);
+            Assert.True(Screens.Find<ToolStrip>(m_objForm, "mainToolBar").Enabled);
+            Assert.False(Directory.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Results")));
+            Assert.True(File.Exists(Path.Combine(m_strOutput, "aadams", "aadams.pst")));
+            Assert.True(File.Exists(Path.Combine(m_strOutput, "aallen", "aallen.pst")));
+
+            // A second run into the same location takes new folders.
+            m_objForm.Close();
+            ReachMapping(0);
+            Migrate();
+            Assert.True(File.Exists(Path.Combine(m_strOutput, "aadams(1)", "aadams.pst")));
+        }
+
+        [Fact]
+        public void AMailboxWhoseExportFailsStillReachesCompleted()
+        {
+            ReachMapping(0);
+            Screens.Find<DataGridView>(m_objForm, "dgvMapping").Rows[0].Cells[0].Value = "nobody";
+
+            Assert.Equal(new[] { "Novell GroupWise Mailbox(s) migration completed." }, Migrate());
+
+            Assert.Equal(new[] { new[] { "nobody", "0", "0", "0", "0", "0", "0" } }, Completed());
+            Assert.False(File.Exists(Path.Combine(m_strOutput, "nobody", "nobody.pst")));
+        }
+    }
+}

@@ -46,12 +46,7 @@ namespace ExportGroupWise.Tests
         private string[] Migrate()
         {
             string[] arrAlerts = Screens.Alerts(() => Screens.Click(m_objForm, "btnNext"), 1);
-            DateTime dtUntil = DateTime.Now.AddSeconds(30);
-            while (!Screens.Find<ToolStrip>(m_objForm, "mainToolBar").Enabled && DateTime.Now < dtUntil)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
+            Screens.WaitUntil(() => Screens.Find<ToolStrip>(m_objForm, "mainToolBar").Enabled, TimeSpan.FromSeconds(30));
             return arrAlerts;
         }
 

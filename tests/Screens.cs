@@ -101,12 +101,7 @@ namespace ExportGroupWise.Tests
             {
                 p_objAction();
                 Application.DoEvents();
-                DateTime dtUntil = DateTime.Now.AddMinutes(2);
-                while (objTexts.Count < p_iAwaited && DateTime.Now < dtUntil)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(50);
-                }
+                WaitUntil(() => objTexts.Count >= p_iAwaited, TimeSpan.FromMinutes(2));
             }
             finally
             {
@@ -114,6 +109,19 @@ namespace ExportGroupWise.Tests
                 objTimer.Dispose();
             }
             return objTexts.ToArray();
+        }
+
+        /// <summary>
+        /// Pumps the window messages until the condition holds or the time is up.
+        /// </summary>
+        public static void WaitUntil(Func<bool> p_objCondition, TimeSpan p_objTimeout)
+        {
+            DateTime dtUntil = DateTime.Now + p_objTimeout;
+            while (!p_objCondition() && DateTime.Now < dtUntil)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -60,8 +59,7 @@ namespace PrinoVex.NovellToExchangeAPI
             m_objFilter = p_objFilter;
             dynamic objAccount = p_objAccount;
 
-            string strSessionType = ConfigurationManager.AppSettings["PSTSession"];
-            dynamic objSession = Activator.CreateInstance(Type.GetType(strSessionType) ?? Type.GetTypeFromProgID(strSessionType));
+            dynamic objSession = NovellMailbox.CreateSession("PSTSession");
             try
             {
                 dynamic objStore = objSession.LogonPstStore(p_strPSTFile, 1, Path.GetFileNameWithoutExtension(p_strPSTFile));

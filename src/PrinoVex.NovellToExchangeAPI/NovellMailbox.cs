@@ -51,9 +51,7 @@ namespace PrinoVex.NovellToExchangeAPI
             m_objAccount = null;
             try
             {
-                string strSessionType = ConfigurationManager.AppSettings["GroupWiseSession"];
-                Type objSessionType = Type.GetType(strSessionType) ?? Type.GetTypeFromProgID(strSessionType);
-                Application objSession = (Application)Activator.CreateInstance(objSessionType);
+                Application objSession = (Application)CreateSession("GroupWiseSession");
                 m_objAccount = ((DIGWSession)objSession).Login(UserID, VCmdLine, Password);
             }
             catch (Exception ex)
@@ -62,6 +60,16 @@ namespace PrinoVex.NovellToExchangeAPI
                 m_objAccount = null;
             }
             return m_objAccount;
+        }
+
+        /// <summary>
+        /// Creates a session of the type that an App.config key names: a .NET type name, else a COM ProgID.
+        /// </summary>
+        /// <param name="p_strSettingKey">The App.config key, such as GroupWiseSession or PSTSession.</param>
+        internal static object CreateSession(string p_strSettingKey)
+        {
+            string strSessionType = ConfigurationManager.AppSettings[p_strSettingKey];
+            return Activator.CreateInstance(Type.GetType(strSessionType) ?? Type.GetTypeFromProgID(strSessionType));
         }
 
         /// <summary>

@@ -95,6 +95,26 @@ namespace GroupwareTypeLibrary
     [DefaultMemberAttribute("Item")]
     public class Messages3Class : Messages3, DIGWMessages3, IEnumerable, IGWMessages3 {
         
+        [DispId(0x60010000)]
+        public virtual extern DIGWSession Application {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(0x60010001)]
+        public virtual extern int Count {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(0x60010003)]
+        public virtual extern object Parent {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+        
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]

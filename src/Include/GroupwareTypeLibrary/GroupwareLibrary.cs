@@ -107,6 +107,23 @@ namespace GroupwareTypeLibrary {
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Item")]
     public class Messages2Class : Messages2, DIGWMessages2, IEnumerable, IGWMessages2 {
+        [DispId(0x60020000)]
+        public virtual extern DIGWSession Application {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(0x60020001)]
+        public virtual extern int Count {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        [DispId(0x60020003)]
+        public virtual extern object Parent {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]

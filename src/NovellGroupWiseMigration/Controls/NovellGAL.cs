@@ -293,6 +293,7 @@ namespace NovellGroupWiseMigration.Controls
                 // Establish a session with the Novell eDirectory server and retrieve the Address book mappings with user account information
                 try
                 {
+                    UserInfoDB = null;
                     nvMailboxInfo = new PrinoVex.NovellToExchangeAPI.NovellMailbox();
                     nvMailboxInfo.UserID = txtUserId.Text;
                     nvMailboxInfo.Password = txtPassword.Text;
@@ -347,7 +348,7 @@ namespace NovellGroupWiseMigration.Controls
             }
 
             // Check whether the data table is populated from LDAP
-            if (UserInfoDB.Rows.Count <= 0)
+            if (UserInfoDB == null || UserInfoDB.Rows.Count <= 0)
                 returnvalue = false;
             else
                 returnvalue = true;

@@ -539,15 +539,23 @@ namespace NovellGroupWiseMigration.Controls
 
             XmlDocument resultDoc = new XmlDocument();
             resultDoc.XmlResolver = null;
-            try
+            while (true)
             {
-                System.Threading.Thread.Sleep(4000);
-                resultDoc.Load(e.FullPath);
-                ExceptionLogger.LogInformation("resultWatcher_Created is called after loading the xml");
-            }
-            catch (Exception LoadEx)
-            {
-                ExceptionLogger.LogError("statusCntrl::", "resultWatcher_Created", LoadEx);
+                try
+                {
+                    System.Threading.Thread.Sleep(4000);
+                    resultDoc.Load(e.FullPath);
+                    ExceptionLogger.LogInformation("resultWatcher_Created is called after loading the xml");
+                    break;
+                }
+                catch (Exception LoadEx)
+                {
+                    ExceptionLogger.LogError("statusCntrl::", "resultWatcher_Created", LoadEx);
+                    if (!File.Exists(e.FullPath))
+                    {
+                        break;
+                    }
+                }
             }
 
 
@@ -677,7 +685,7 @@ namespace NovellGroupWiseMigration.Controls
                         System.Windows.Forms.Application.DoEvents();
                         this.Invoke(new DisplayCompletedTab(DisplayFinalReportTab));
                         Util.ShowAlert("PrinoVex", "PrinoVex Export GroupWise", "Novell GroupWise Mailbox(s) migration completed.", Choice.OK, IconType.INFORMATION);
-                        ObjectHolder.obj_MainForm.Enabled = true;
+                        this.Invoke(new EnableMainMenu(delegate { ObjectHolder.obj_MainForm.Enabled = true; }));
 
                         //// Make Menu Bar Enable whn mailbox migration completed.
                         if (ObjectHolder.obj_MainForm.mainMenu.InvokeRequired)

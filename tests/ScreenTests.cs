@@ -87,6 +87,27 @@ namespace ExportGroupWise.Tests
         }
 
         [Fact]
+        public void ALoginWhoseAddressBookCannotBeReadAlertsAndListsNoUser()
+        {
+            LogInAsAdmin();
+
+            // A post office whose entries lack the login name field: reading its address book fails, and the earlier login's users must not stay.
+            string strDataFile = GroupWise.StandIn.PostOffice.DataFile;
+            GroupWise.StandIn.PostOffice.DataFile = Path.Combine(Path.GetTempPath(), "ScreenTests-" + Guid.NewGuid() + ".xml");
+            File.WriteAllText(GroupWise.StandIn.PostOffice.DataFile, "<PostOffice Address=\"127.0.0.1\" Port=\"1677\"><User UserId=\"gwadmin\" Password=\"novell\" /></PostOffice>");
+            try
+            {
+                Assert.Equal(new[] { "Unable to login. Please retry with correct user information." }, Screens.Alerts(() => Screens.Click(m_objForm, "btnLogin")));
+            }
+            finally
+            {
+                File.Delete(GroupWise.StandIn.PostOffice.DataFile);
+                GroupWise.StandIn.PostOffice.DataFile = strDataFile;
+            }
+            Assert.Equal(0, Grid.Rows.Count);
+        }
+
+        [Fact]
         public void SelectedUsersReachTheMappingScreen()
         {
             LogInAsAdmin();

@@ -20,7 +20,7 @@ namespace NovellGroupWiseMigration.Controls
             this.lblPassword = new System.Windows.Forms.Label();
             this.txtPassword = new System.Windows.Forms.TextBox();
             this.labelforstar = new System.Windows.Forms.Label();
-            this.labelscd = new System.Windows.Forms.Label();
+            this.lblRequiredFields = new System.Windows.Forms.Label();
             this.btnLogin = new System.Windows.Forms.Button();
             this.pnlPageNavigation = new System.Windows.Forms.Panel();
             this.lnkLbl_All = new System.Windows.Forms.LinkLabel();
@@ -121,7 +121,7 @@ namespace NovellGroupWiseMigration.Controls
             this.gbxNovellDetails.Controls.Add(this.lblPassword);
             this.gbxNovellDetails.Controls.Add(this.txtPassword);
             this.gbxNovellDetails.Controls.Add(this.labelforstar);
-            this.gbxNovellDetails.Controls.Add(this.labelscd);
+            this.gbxNovellDetails.Controls.Add(this.lblRequiredFields);
             this.gbxNovellDetails.Controls.Add(this.btnLogin);
             this.gbxNovellDetails.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gbxNovellDetails.Name = "gbxNovellDetails";
@@ -192,12 +192,12 @@ namespace NovellGroupWiseMigration.Controls
             this.labelforstar.Size = new System.Drawing.Size(15, 20);
             this.labelforstar.Text = "*";
             //
-            // labelscd
+            // lblRequiredFields
             //
-            this.labelscd.Location = new System.Drawing.Point(25, 83);
-            this.labelscd.Name = "labelscd";
-            this.labelscd.Size = new System.Drawing.Size(200, 20);
-            this.labelscd.Text = "Required fields";
+            this.lblRequiredFields.Location = new System.Drawing.Point(25, 83);
+            this.lblRequiredFields.Name = "lblRequiredFields";
+            this.lblRequiredFields.Size = new System.Drawing.Size(200, 20);
+            this.lblRequiredFields.Text = "Required fields";
             //
             // btnLogin
             //

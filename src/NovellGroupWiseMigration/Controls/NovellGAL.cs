@@ -91,7 +91,7 @@ namespace NovellGroupWiseMigration.Controls
         private System.Windows.Forms.Panel pnlHeader;
         private System.Windows.Forms.Label lblCntrlDescription;
         private System.Windows.Forms.Label labelforstar;
-        private System.Windows.Forms.Label labelscd;
+        private System.Windows.Forms.Label lblRequiredFields;
         private System.Windows.Forms.Button btnLogin;
         private System.Windows.Forms.TextBox txtPassword;
 

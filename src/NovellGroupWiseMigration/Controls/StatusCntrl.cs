@@ -764,17 +764,16 @@ namespace NovellGroupWiseMigration.Controls
         private void MigrateNovellMailbox(object DataRowObj)
         {
             ResourceLock.WaitOne();
-            string strProcessCreationPath = "";
-            string strPSTPath = null;
+            string strFilterFilePath = "";
             try 
 	        {
                 string userName = "", password = "";
               
                 System.Data.DataRow Dr = (System.Data.DataRow)DataRowObj;
-                string openDb = Dr["UserId"].ToString();
+                string strUserName = Dr["UserId"].ToString();
 
                 //// Move Data Row from Pending To Current
-                this.Invoke(new MoveToCurrentGrid(MovePendingToCurrent), openDb);
+                this.Invoke(new MoveToCurrentGrid(MovePendingToCurrent), strUserName);
 
                 System.Windows.Forms.Application.DoEvents();
 
@@ -787,36 +786,31 @@ namespace NovellGroupWiseMigration.Controls
                     
                     startInfo.CreateNoWindow = true;
                     XmlSerializer mySerializeObj = new XmlSerializer(FilterObj.GetType());
-                    string x = mySerializeObj.ToString();
+                    string strFilterXml = mySerializeObj.ToString();
 
 
                     ExceptionLogger.LogInformation("Serialation of Object To String is done succefully ");
                     System.IO.MemoryStream mem = new System.IO.MemoryStream();
 
-                    System.Xml.XmlTextWriter xmlWriter = new XmlTextWriter(mem, System.Text.Encoding.UTF8);
                     mySerializeObj.Serialize(mem, FilterObj);
 
-                    mem = (System.IO.MemoryStream)xmlWriter.BaseStream;
-
-                    x = (new System.Text.UTF8Encoding()).GetString(mem.ToArray());
+                    strFilterXml = (new System.Text.UTF8Encoding()).GetString(mem.ToArray());
 
                     startInfo.UseShellExecute = false;
                     startInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     startInfo.FileName = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "ProcessCreation.exe");
-                    strProcessCreationPath = Path.Combine(Application.StartupPath, "Path_" + Guid.NewGuid());
-                    StreamWriter SWriter = new StreamWriter(strProcessCreationPath);
-                    strPSTPath = strProcessCreationPath;
+                    strFilterFilePath = Path.Combine(Application.StartupPath, "Path_" + Guid.NewGuid());
+                    StreamWriter SWriter = new StreamWriter(strFilterFilePath);
                     userName = ObjectHolder.obj_strNovellDefaultUsrId.ToString();
                     password = ObjectHolder.obj_strNovellDefaultUsrPwd.ToString();
-                    string IPAddress = "/ipa-" + ObjectHolder.obj_strNovellIPAddress.ToString() + " /ipp-1677";
+                    string strCommandLine = "/ipa-" + ObjectHolder.obj_strNovellIPAddress.ToString() + " /ipp-1677";
                     
-                    SWriter.WriteLine(x);
+                    SWriter.WriteLine(strFilterXml);
                     
                     SWriter.Close();
                     
-                    ExceptionLogger.LogInformation("Serialiazed String are saved in application start up path for the User:: " + openDb);
+                    ExceptionLogger.LogInformation("Serialiazed String are saved in application start up path for the User:: " + strUserName);
 
-                    string strUserName = openDb;
                     string strOutputLocation = Path.Combine(strPSTStorepath, strUserName);
 
                     string strTempOutputLocation = null;
@@ -847,9 +841,9 @@ namespace NovellGroupWiseMigration.Controls
                     }
 
 
-                    string strArguments = " " + QuoteArgument(userName) + " " + QuoteArgument(password) + " " + QuoteArgument(IPAddress) + " " + QuoteArgument(openDb) + " " + QuoteArgument(strPSTPath) + " " + QuoteArgument(strPSTStorepath);
+                    string strArguments = " " + QuoteArgument(userName) + " " + QuoteArgument(password) + " " + QuoteArgument(strCommandLine) + " " + QuoteArgument(strUserName) + " " + QuoteArgument(strFilterFilePath) + " " + QuoteArgument(strPSTStorepath);
                     startInfo.Arguments = strArguments;
-                    ExceptionLogger.LogInformation("Migration Process is started for ::" + openDb + "...");
+                    ExceptionLogger.LogInformation("Migration Process is started for ::" + strUserName + "...");
                     ExceptionLogger.LogInformation("---------------------------------------------------------------------------------");
 
 
@@ -877,9 +871,9 @@ namespace NovellGroupWiseMigration.Controls
                 
                 try
                 {
-                    if (strProcessCreationPath != "" && File.Exists(strProcessCreationPath))
+                    if (strFilterFilePath != "" && File.Exists(strFilterFilePath))
                     {
-                        File.Delete(strProcessCreationPath);
+                        File.Delete(strFilterFilePath);
                     }
                 }
                 catch
@@ -953,9 +947,9 @@ namespace NovellGroupWiseMigration.Controls
 
                 System.Windows.Forms.Application.DoEvents();
             }
-            catch (Exception exceptiondb)
+            catch (Exception ex)
             {
-                ExceptionLogger.LogError("StatusCntrl", "MovePendingToCurrent", exceptiondb);
+                ExceptionLogger.LogError("StatusCntrl", "MovePendingToCurrent", ex);
             }
             
         }
@@ -994,7 +988,7 @@ namespace NovellGroupWiseMigration.Controls
                             System.Windows.Forms.Application.DoEvents();
                             break;
                         }
-                        catch (Exception exhhv)
+                        catch (Exception)
                         {
 
 
@@ -1003,10 +997,10 @@ namespace NovellGroupWiseMigration.Controls
                 }
 
             }
-            catch (Exception exceptiondb)
+            catch (Exception ex)
             {
 
-                ExceptionLogger.LogError("StatusCntrl", "MoveCurrentToFinal", exceptiondb);
+                ExceptionLogger.LogError("StatusCntrl", "MoveCurrentToFinal", ex);
             }
         }
 
@@ -1023,7 +1017,7 @@ namespace NovellGroupWiseMigration.Controls
             {
                
                 System.Windows.Forms.Application.DoEvents();
-                thfProgress = ((float)m_iMailboxCounter / (float)m_iTotalNovellMailboxCount) * 100;
+                thfProgress = ((float)m_iMailboxCounter / m_iTotalNovellMailboxCount) * 100;
                 thiProgress = (int)thfProgress;
 
                 if (thiProgress <= 100)

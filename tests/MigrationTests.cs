@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using NovellGroupWiseMigration;
 using Xunit;
@@ -50,6 +52,41 @@ namespace ExportGroupWise.Tests
             return arrAlerts;
         }
 
+        /// <summary>
+        /// Runs the action while reading the command lines of the ProcessCreation.exe processes, as any local process lister can.
+        /// </summary>
+        private List<string> ChildCommandLines(Action p_objAction)
+        {
+            List<string> lstCommandLines = new List<string>();
+            bool bDone = false;
+            Thread objLister = new Thread(() =>
+            {
+                while (!bDone)
+                {
+                    foreach (string strDir in Directory.GetDirectories("/proc"))
+                    {
+                        try
+                        {
+                            string strCommandLine = File.ReadAllText(Path.Combine(strDir, "cmdline")).Replace('\0', ' ');
+                            if (strCommandLine.Contains("ProcessCreation.exe") && !lstCommandLines.Contains(strCommandLine))
+                            {
+                                lstCommandLines.Add(strCommandLine);
+                            }
+                        }
+                        catch (Exception)
+                        {
+                            // The process has ended, or this is no process folder.
+                        }
+                    }
+                }
+            });
+            objLister.Start();
+            p_objAction();
+            bDone = true;
+            objLister.Join();
+            return lstCommandLines;
+        }
+
         private string[][] Completed()
         {
             DataGridView objGrid = Screens.Find<DataGridView>(m_objForm, "grdvwComplete");
@@ -61,7 +98,12 @@ namespace ExportGroupWise.Tests
         {
             ReachMapping(0, 1);
 
-            Assert.Equal(new[] { "Novell GroupWise Mailbox(s) migration completed." }, Migrate());
+            string[] arrAlerts = null;
+            List<string> lstCommandLines = ChildCommandLines(() => arrAlerts = Migrate());
+            Assert.Equal(new[] { "Novell GroupWise Mailbox(s) migration completed." }, arrAlerts);
+            // The service account's password is not on the children's command lines.
+            Assert.NotEmpty(lstCommandLines);
+            Assert.DoesNotContain(lstCommandLines, strCommandLine => strCommandLine.Contains("novell"));
 
             // Mailbox, Mail, Calendar, Contacts, Groups, Journal, Tasks, as the stand-in's data has them.
             Assert.Equal(new[] { new[] { "aadams", "7", "4", "3", "1", "1", "2" }, new[] { "aallen", "0", "0", "0", "0", "0", "0" } }, Completed());

@@ -14,7 +14,7 @@ namespace ProcessCreation
     class Program
     {
         /// <summary>
-        /// Arguments, as StatusCntrl passes them: service user id, password, GroupWise command line,
+        /// Arguments, as StatusCntrl passes them: service user id, password (empty: read from standard input), GroupWise command line,
         /// the mailbox's UserId, the file of the serialized MailboxFilter, and the output folder.
         /// </summary>
         /// <returns>0 when the mailbox was exported, else 1.</returns>
@@ -33,7 +33,7 @@ namespace ProcessCreation
 
                 NovellMailbox objMailbox = new NovellMailbox();
                 objMailbox.UserID = args[0];
-                objMailbox.Password = args[1];
+                objMailbox.Password = args[1] != "" ? args[1] : Console.ReadLine();
                 objMailbox.VCmdLine = args[2];
                 Account objServiceAccount = objMailbox.LoginToMailbox();
                 if (objServiceAccount == null)

@@ -841,8 +841,10 @@ namespace NovellGroupWiseMigration.Controls
                     }
 
 
-                    string strArguments = " " + QuoteArgument(userName) + " " + QuoteArgument(password) + " " + QuoteArgument(strCommandLine) + " " + QuoteArgument(strUserName) + " " + QuoteArgument(strFilterFilePath) + " " + QuoteArgument(strPSTStorepath);
+                    string strArguments = " " + QuoteArgument(userName) + " " + QuoteArgument("") + " " + QuoteArgument(strCommandLine) + " " + QuoteArgument(strUserName) + " " + QuoteArgument(strFilterFilePath) + " " + QuoteArgument(strPSTStorepath);
                     startInfo.Arguments = strArguments;
+                    // The password goes on standard input, not on the command line that any process lister reads
+                    startInfo.RedirectStandardInput = true;
                     ExceptionLogger.LogInformation("Migration Process is started for ::" + strUserName + "...");
                     ExceptionLogger.LogInformation("---------------------------------------------------------------------------------");
 
@@ -850,6 +852,8 @@ namespace NovellGroupWiseMigration.Controls
                     
                     Process proc = Process.Start(startInfo);
                     Interlocked.Increment(ref m_siNumBusy);
+                    proc.StandardInput.WriteLine(password);
+                    proc.StandardInput.Close();
 
                     proc.WaitForExit();
 

@@ -31,7 +31,7 @@ namespace ExportGroupWise.Tests
         #region Helpers
 
         /// <summary>
-        /// Starts ProcessCreation.exe as StatusCntrl does and reads its result file.
+        /// Starts ProcessCreation.exe with the password as its argument, as a user runs it by hand, and reads its result file.
         /// </summary>
         private XElement RunProcessCreation(string p_strPassword, string p_strMailbox, out int p_iExitCode)
         {

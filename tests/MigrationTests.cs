@@ -1,6 +1,6 @@
 using System;
-using System.IO;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -61,7 +61,7 @@ namespace ExportGroupWise.Tests
             bool bDone = false;
             Thread objLister = new Thread(() =>
             {
-                while (!bDone)
+                while (!Volatile.Read(ref bDone))
                 {
                     foreach (string strDir in Directory.GetDirectories("/proc"))
                     {
@@ -82,7 +82,7 @@ namespace ExportGroupWise.Tests
             });
             objLister.Start();
             p_objAction();
-            bDone = true;
+            Volatile.Write(ref bDone, true);
             objLister.Join();
             return lstCommandLines;
         }
